@@ -2,6 +2,28 @@ namespace Abgleichprogramm_Einbaunetzgeräte_V2x
 {
 public partial class Form2 : System.Windows.Forms.Form
 {
+ // Command queue: each command ended by "\r", for the power supply.
+ internal System.String s_senden = "";
+ // Preset currents in device units: (N - 1) * 10 % of maxid.
+ private System.Double wert_id_button1 = 0 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
+ private System.Double wert_id_button2 = 10 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
+ private System.Double wert_id_button3 = 20 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
+ private System.Double wert_id_button4 = 30 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
+ private System.Double wert_id_button5 = 40 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
+ private System.Double wert_id_button6 = 50 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
+ private System.Double wert_id_button7 = 60 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
+ private System.Double wert_id_button8 = 70 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
+ private System.Double wert_id_button9 = 80 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
+ private System.Double wert_id_button10 = 90 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
+ private System.Double wert_id_button11 = 100 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
+ private System.Double wert_id_button12 = 110 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
+ private System.Boolean is_abfragen, mui_abfragen, mii_abfragen, uof_abfragen, uver_abfragen, uiof_abfragen, uiver_abfragen, idof_abfragen, speichern_fertig;
+
+ public Form2()
+ {
+  InitializeComponent();
+ }
+
  private void button_id_1_Click(System.Object sender, System.EventArgs e)
  {
   s_senden = s_senden + "id" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(wert_id_button1) + "\r";
