@@ -17,6 +17,8 @@ partial class Form2
  private NationalInstruments.UI.WindowsForms.NumericEdit numericEdit_is, numericEdit_mui, numericEdit_mii, numericEdit_u, numericEdit_id;
  private NationalInstruments.UI.WindowsForms.NumericEdit numericEdit_uof, numericEdit_uver, numericEdit_uiof, numericEdit_uiver, numericEdit_idof;
  private NationalInstruments.UI.WindowsForms.Slide slide_is;
+ private System.IO.Ports.SerialPort serialPort1;
+ private System.Windows.Forms.Timer timer1;
 
  // Sets a control's caption and place and adds it to its parent.
  private System.Windows.Forms.Control neu(System.Windows.Forms.Control c, System.Windows.Forms.Control eltern, System.String text, int x, int y, int breite, int hoehe)
@@ -60,6 +62,10 @@ partial class Form2
   SuspendLayout();
   Text = "Abgleich";
   ClientSize = new System.Drawing.Size(1025, 470);
+  serialPort1 = new System.IO.Ports.SerialPort();
+  timer1 = new System.Windows.Forms.Timer();
+  timer1.Tick += timer1_Tick;
+  Load += Form2_Load;
 
   groupBox_modul = (System.Windows.Forms.GroupBox) neu(new System.Windows.Forms.GroupBox(), this, "Modul", 10, 10, 120, 195);
   radioButton_modul1 = radio(groupBox_modul, "Modul 1", 20, radioButton_modul_Click);

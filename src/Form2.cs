@@ -2,7 +2,7 @@ namespace Abgleichprogramm_Einbaunetzgeräte_V2x
 {
 public partial class Form2 : System.Windows.Forms.Form
 {
- // Command queue: each command ended by "\r", for the power supply.
+ // Command queue: each command ended by "\r", written to the serial port by timer1_Tick.
  internal System.String s_senden = "";
  // Preset currents in device units: (N - 1) * 10 % of maxid.
  private System.Double wert_id_button1 = 0 * GlobalRef.maxid / 100d * GlobalRef.teiler_id;
@@ -22,6 +22,22 @@ public partial class Form2 : System.Windows.Forms.Form
  public Form2()
  {
   InitializeComponent();
+ }
+
+ private void Form2_Load(System.Object sender, System.EventArgs e)
+ {
+  serialPort1.PortName = System.Configuration.ConfigurationManager.AppSettings["port"];
+  serialPort1.Open();
+  timer1.Start();
+ }
+
+ private void timer1_Tick(System.Object sender, System.EventArgs e)
+ {
+  if (s_senden != "")
+  {
+   serialPort1.Write(s_senden);
+   s_senden = "";
+  }
  }
 
  private void button_id_1_Click(System.Object sender, System.EventArgs e)

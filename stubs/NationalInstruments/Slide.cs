@@ -1,5 +1,5 @@
 // Stand-in for Measurement Studio's NationalInstruments.UI.WindowsForms.Slide: a track bar whose
-// Value is a number that keeps what it is given; dragging sets it to the bar's position.
+// Value is a number that keeps what it is given, until the bar is dragged elsewhere.
 namespace NationalInstruments.UI.WindowsForms
 {
 public class Slide : System.Windows.Forms.TrackBar
@@ -8,18 +8,17 @@ public class Slide : System.Windows.Forms.TrackBar
 
  public new System.Double Value
  {
-  get { return wert; }
+  get { return base.Value == Stelle(wert) ? wert : base.Value; }
   set
   {
-   base.Value = (int) System.Math.Round(System.Math.Min(System.Math.Max(value, Minimum), Maximum));
    wert = value;
+   base.Value = Stelle(value);
   }
  }
 
- protected override void OnValueChanged(System.EventArgs e)
+ private int Stelle(System.Double v)
  {
-  wert = base.Value;
-  base.OnValueChanged(e);
+  return (int) System.Math.Round(System.Math.Min(System.Math.Max(v, Minimum), Maximum));
  }
 }
 }
