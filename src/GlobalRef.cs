@@ -7,10 +7,15 @@ static class GlobalRef
  public static System.Double teiler_id = zahl("teiler_id");
  public static System.Double maxid = zahl("maxid");
  public static System.Double maxis = zahl("maxis");
- public static System.Boolean esng_r3_elng_r2 = System.Boolean.Parse(System.Configuration.ConfigurationManager.AppSettings["esng_r3_elng_r2"]);
- public static System.Boolean sense_vorhanden = System.Boolean.Parse(System.Configuration.ConfigurationManager.AppSettings["sense_vorhanden"]);
- public static System.Boolean filter_sense_vorhanden = System.Boolean.Parse(System.Configuration.ConfigurationManager.AppSettings["filter_sense_vorhanden"]);
- public static System.Boolean english = System.Boolean.Parse(System.Configuration.ConfigurationManager.AppSettings["english"]);
+ public static System.Boolean esng_r3_elng_r2 = schalter("esng_r3_elng_r2");
+ public static System.Boolean sense_vorhanden = schalter("sense_vorhanden");
+ public static System.Boolean filter_sense_vorhanden = schalter("filter_sense_vorhanden");
+ public static System.Boolean english = schalter("english");
+
+ private static System.Boolean schalter(System.String schluessel)
+ {
+  return System.Boolean.Parse(System.Configuration.ConfigurationManager.AppSettings[schluessel]);
+ }
 
  private static System.Double zahl(System.String schluessel)
  {
