@@ -416,9 +416,9 @@ public partial class Form2 : System.Windows.Forms.Form
    s_senden = (s_senden + ("eichwpoff" + ("\r" + (hilf_s))));
    if (GlobalRef.esng_r3_elng_r2)
    {
-    // The short date format of the current culture is used and only dots are removed, e.g. a
-    // "dd.MM.yyyy" date becomes eight digits. "abgds" follows "abgd" to store the date just sent.
-    System.String hilf_abgleichdatum = (System.DateTime.Now.Date).ToString("d");
+    // The date is written as "dd.MM.yyyy" whatever the culture, and the dots are removed, so it
+    // always goes out as eight digits. "abgds" follows "abgd" to store the date just sent.
+    System.String hilf_abgleichdatum = (System.DateTime.Now.Date).ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
     s_senden = s_senden + "abgd " + hilf_abgleichdatum.Replace(".", "") + "\r" + "abgds" + "\r";
    }
 

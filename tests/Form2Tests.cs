@@ -150,6 +150,8 @@ public class Form2Tests
  {
   GlobalRef.esng_r3_elng_r2 = esng;
   GlobalRef.english = english;
+  // A machine whose short date is "M/d/yyyy": the date still goes out as eight digits, ddMMyyyy.
+  System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
   System.String titel = null;
   // Answers the dialog as a user would, once it is open.
   System.Windows.Forms.Timer antwort = new System.Windows.Forms.Timer();
@@ -169,7 +171,7 @@ public class Form2Tests
   antwort.Start();
   Klick(knopf);
   Xunit.Assert.Equal(english ? "Save adjustment values" : "Abgleichwerte speichern", titel);
-  System.String datum = esng ? "abgd " + System.DateTime.Now.Date.ToString("d").Replace(".", "") + "\rabgds\r" : "";
+  System.String datum = esng ? "abgd " + System.DateTime.Now.Date.ToString("ddMMyyyy", System.Globalization.CultureInfo.InvariantCulture) + "\rabgds\r" : "";
   Xunit.Assert.Equal(ja ? "eichwpoff\r" + befehle + datum + "eichwpon\r" : "", Abholen());
  }
 
