@@ -16,6 +16,8 @@ public class Form2Tests
   GlobalRef.sense_vorhanden = false;
   GlobalRef.filter_sense_vorhanden = false;
   GlobalRef.english = false;
+  // A machine whose short date is "M/d/yyyy": the save date must still go out as ddMMyyyy.
+  System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
   form = new Form2();
  }
 
@@ -150,8 +152,6 @@ public class Form2Tests
  {
   GlobalRef.esng_r3_elng_r2 = esng;
   GlobalRef.english = english;
-  // A machine whose short date is "M/d/yyyy": the date still goes out as eight digits, ddMMyyyy.
-  System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
   System.String titel = null;
   // Answers the dialog as a user would, once it is open.
   System.Windows.Forms.Timer antwort = new System.Windows.Forms.Timer();
