@@ -114,7 +114,7 @@ public partial class Form2 : System.Windows.Forms.Form
   // Each change appends one more command; s_senden is a queue of commands, each ended by "\r", so
   // it is extended here and never overwritten. The current is scaled by GlobalRef.teiler_id, e.g.
   // with a value of 2.5 and teiler_id 100 this queues "is1 250\r" for module 1.
-  s_senden = (s_senden + ("is" + (GlobalRef.zeichen_modul + (" " + (System.Convert.ToString(((double) (numericEdit_is.Value * GlobalRef.teiler_id))) + ("\r" + ""))))));
+  s_senden = s_senden + "is" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(numericEdit_is.Value * GlobalRef.teiler_id) + "\r";
   is_abfragen = true;
  }
 
@@ -377,14 +377,14 @@ public partial class Form2 : System.Windows.Forms.Form
   // Voltage calibration: output voltage 0, id at maxid / 100 scaled by teiler_id and is at its
   // full maximum. Example: maxid 500 and teiler_id 10 give "id1 50". The order within the string
   // is the order the device receives the commands.
-  s_senden = s_senden + "u" + GlobalRef.zeichen_modul + " 0\rid" + GlobalRef.zeichen_modul + " " + System.Convert.ToString((double) (GlobalRef.maxid / 100d * GlobalRef.teiler_id)) + "\ris" + GlobalRef.zeichen_modul + " " + System.Convert.ToString((double) (GlobalRef.maxis * GlobalRef.teiler_id)) + "\r";
+  s_senden = s_senden + "u" + GlobalRef.zeichen_modul + " 0\rid" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(GlobalRef.maxid / 100d * GlobalRef.teiler_id) + "\ris" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(GlobalRef.maxis * GlobalRef.teiler_id) + "\r";
   button_abgleich_u_id_is();
  }
 
  private void button_abgleich_id_Click(System.Object sender, System.EventArgs e)
  {
   // id calibration: id 0 with u fixed at 20000 and is at its maximum scaled by teiler_id.
-  s_senden = s_senden + "id" + GlobalRef.zeichen_modul + " 0\ru" + GlobalRef.zeichen_modul + " 20000\ris" + GlobalRef.zeichen_modul + " " + System.Convert.ToString((double) (GlobalRef.maxis * GlobalRef.teiler_id)) + "\r";
+  s_senden = s_senden + "id" + GlobalRef.zeichen_modul + " 0\ru" + GlobalRef.zeichen_modul + " 20000\ris" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(GlobalRef.maxis * GlobalRef.teiler_id) + "\r";
   button_abgleich_u_id_is();
  }
 
@@ -392,7 +392,7 @@ public partial class Form2 : System.Windows.Forms.Form
  {
   // is calibration: is 0 with u fixed at 20000 and id at its full maximum (not divided by 100 as
   // in the voltage case).
-  s_senden = s_senden + "is" + GlobalRef.zeichen_modul + " 0\ru" + GlobalRef.zeichen_modul + " 20000\rid" + GlobalRef.zeichen_modul + " " + System.Convert.ToString((double) (GlobalRef.maxid * GlobalRef.teiler_id)) + "\r";
+  s_senden = s_senden + "is" + GlobalRef.zeichen_modul + " 0\ru" + GlobalRef.zeichen_modul + " 20000\rid" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(GlobalRef.maxid * GlobalRef.teiler_id) + "\r";
   button_abgleich_u_id_is();
  }
 
@@ -413,16 +413,16 @@ public partial class Form2 : System.Windows.Forms.Form
   {
    // The store commands in hilf_s are wrapped between "eichwpoff" and "eichwpon"; the store
    // commands must stay between the two.
-   s_senden = (s_senden + ("eichwpoff" + ("\r" + (hilf_s))));
+   s_senden = s_senden + "eichwpoff\r" + hilf_s;
    if (GlobalRef.esng_r3_elng_r2)
    {
     // The date is written as "dd.MM.yyyy" whatever the culture, and the dots are removed, so it
     // always goes out as eight digits. "abgds" follows "abgd" to store the date just sent.
-    System.String hilf_abgleichdatum = (System.DateTime.Now.Date).ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
-    s_senden = s_senden + "abgd " + hilf_abgleichdatum.Replace(".", "") + "\r" + "abgds" + "\r";
+    System.String hilf_abgleichdatum = System.DateTime.Now.Date.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+    s_senden = s_senden + "abgd " + hilf_abgleichdatum.Replace(".", "") + "\rabgds\r";
    }
 
-   s_senden = (s_senden + ("eichwpon" + ("\r" + "")));
+   s_senden = s_senden + "eichwpon\r";
    // Cleared after the save sequence is queued; it stays false until set elsewhere.
    speichern_fertig = false;
   }
