@@ -478,8 +478,7 @@ public partial class Form2 : System.Windows.Forms.Form
  {
   // The voltage setpoint is sent again right after the new offset, converted by *1000 like mui, so
   // the output is set with the changed offset applied.
-  System.Double tmp_double = numericEdit_u.Value * 1000;
-  s_senden = s_senden + "uof" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(numericEdit_uof.Value) + "\ru" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(tmp_double) + "\r";
+  s_senden = s_senden + "uof" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(numericEdit_uof.Value) + "\ru" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(numericEdit_u.Value * 1000) + "\r";
   uof_abfragen = true;
  }
 
@@ -550,8 +549,7 @@ public partial class Form2 : System.Windows.Forms.Form
  {
   // As with the offset, the voltage setpoint is resent after the gain so it takes effect with the
   // new gain.
-  System.Double tmp_double = numericEdit_u.Value * 1000;
-  s_senden = s_senden + "uver" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(numericEdit_uver.Value) + "\ru" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(tmp_double) + "\r";
+  s_senden = s_senden + "uver" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(numericEdit_uver.Value) + "\ru" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(numericEdit_u.Value * 1000) + "\r";
   uver_abfragen = true;
  }
 
@@ -783,8 +781,7 @@ public partial class Form2 : System.Windows.Forms.Form
  {
   // The current setpoint is resent after the offset, scaled by teiler_id the same way as in the is
   // handler.
-  System.Double tmp_double = numericEdit_id.Value * GlobalRef.teiler_id;
-  s_senden = s_senden + "idof" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(numericEdit_idof.Value) + "\rid" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(tmp_double) + "\r";
+  s_senden = s_senden + "idof" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(numericEdit_idof.Value) + "\rid" + GlobalRef.zeichen_modul + " " + System.Convert.ToString(numericEdit_id.Value * GlobalRef.teiler_id) + "\r";
   idof_abfragen = true;
  }
 
