@@ -398,8 +398,7 @@ public partial class Form2 : System.Windows.Forms.Form
 
  private void button_abgleich_speichern(System.String hilf_s)
  {
-  // Yes is only a starting value; one of the two dialogs below always replaces it.
-  System.Windows.Forms.DialogResult result = System.Windows.Forms.DialogResult.Yes;
+  System.Windows.Forms.DialogResult result;
   if (!GlobalRef.english)
   {
    result = System.Windows.Forms.MessageBox.Show("Möchten Sie wirklich speichern?", "Abgleichwerte speichern", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
